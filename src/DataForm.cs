@@ -9,6 +9,119 @@ namespace ADMS13
 {
 	public partial class DataForm : Form
 	{
+		// Items of the grids' list columns
+		private const string RPTMINUS = "-RPT", RPTPLUS = "+RPT", RPTSEMIDUPLEX = "SPLIT";
+		private const string MODEAUTO = "AUTO", MODEFM = "FM", MODEAM = "AM";
+		private const string SQLTONE = "TONE", SQLTONESQL = "TSQL", SQLDCS = "DCS", SQLREVTONE = "REV TONE", SQLJRFREQ = "JR FREQ",
+			SQLPRFREQ = "PR FREQ", SQLPAGER = "PAGER", SQLDCSENC = "DCS ENC", SQLENCTXDCSRX = "T-ENC/DCS", SQLDCSTXDECRX = "DCS/T-SQL";
+		private const string TONE67_0Hz = "67.0Hz", TONE69_3Hz = "69.3Hz", TONE71_9Hz = "71.9Hz", TONE74_4Hz = "74.4Hz", TONE77_0Hz = "77.0Hz", TONE79_7Hz = "79.7Hz",
+			TONE82_5Hz = "82.5Hz", TONE85_4Hz = "85.4Hz", TONE88_5Hz = "88.5Hz", TONE91_5Hz = "91.5Hz", TONE94_8Hz = "94.8Hz", TONE97_4Hz = "97.4Hz",
+			TONE100_0Hz = "100.0Hz", TONE103_5Hz = "103.5Hz", TONE107_2Hz = "107.2Hz", TONE110_9Hz = "110.9Hz", TONE114_8Hz = "114.8Hz", TONE118_8Hz = "118.8Hz",
+			TONE123_0Hz = "123.0Hz", TONE127_3Hz = "127.3Hz", TONE131_8Hz = "131.8Hz", TONE136_5Hz = "136.5Hz", TONE141_3Hz = "141.3Hz", TONE146_2Hz = "146.2Hz",
+			TONE151_4Hz = "151.4Hz", TONE156_7Hz = "156.7Hz", TONE159_8Hz = "159.8Hz", TONE162_2Hz = "162.2Hz", TONE165_5Hz = "165.5Hz", TONE167_9Hz = "167.9Hz",
+			TONE171_3Hz = "171.3Hz", TONE173_8Hz = "173.8Hz", TONE177_3Hz = "177.3Hz", TONE179_9Hz = "179.9Hz", TONE183_5Hz = "183.5Hz", TONE186_2Hz = "186.2Hz",
+			TONE189_9Hz = "189.9Hz", TONE192_8Hz = "192.8Hz", TONE196_6Hz = "196.6Hz", TONE199_5Hz = "199.5Hz", TONE203_5Hz = "203.5Hz", TONE206_5Hz = "206.5Hz",
+			TONE210_7Hz = "210.7Hz", TONE218_1Hz = "218.1Hz", TONE225_7Hz = "225.7Hz", TONE229_1Hz = "229.1Hz", TONE233_6Hz = "233.6Hz", TONE241_8Hz = "241.8Hz",
+			TONE250_3Hz = "250.3Hz", TONE254_1Hz = "254.1Hz";
+		private const string DCS023 = "023", DCS025 = "025", DCS026 = "026", DCS031 = "031", DCS032 = "032", DCS036 = "036", DCS043 = "043", DCS047 = "047",
+			DCS051 = "051", DCS053 = "053", DCS054 = "054", DCS065 = "065", DCS071 = "071", DCS072 = "072", DCS073 = "073", DCS074 = "074",
+			DCS114 = "114", DCS115 = "115", DCS116 = "116", DCS122 = "122", DCS125 = "125", DCS131 = "131", DCS132 = "132", DCS134 = "134",
+			DCS143 = "143", DCS145 = "145", DCS152 = "152", DCS155 = "155", DCS156 = "156", DCS162 = "162", DCS165 = "165", DCS172 = "172",
+			DCS174 = "174", DCS205 = "205", DCS212 = "212", DCS223 = "223", DCS225 = "225", DCS226 = "226", DCS243 = "243", DCS244 = "244",
+			DCS245 = "245", DCS246 = "246", DCS251 = "251", DCS252 = "252", DCS255 = "255", DCS261 = "261", DCS263 = "263", DCS265 = "265",
+			DCS266 = "266", DCS271 = "271", DCS274 = "274", DCS306 = "306", DCS311 = "311", DCS315 = "315", DCS325 = "325", DCS331 = "331",
+			DCS332 = "332", DCS343 = "343", DCS346 = "346", DCS351 = "351", DCS356 = "356", DCS364 = "364", DCS365 = "365", DCS371 = "371",
+			DCS411 = "411", DCS412 = "412", DCS413 = "413", DCS423 = "423", DCS431 = "431", DCS432 = "432", DCS445 = "445", DCS446 = "446",
+			DCS452 = "452", DCS454 = "454", DCS455 = "455", DCS462 = "462", DCS464 = "464", DCS465 = "465", DCS466 = "466", DCS503 = "503",
+			DCS506 = "506", DCS516 = "516", DCS523 = "523", DCS526 = "526", DCS532 = "532", DCS546 = "546", DCS565 = "565", DCS606 = "606",
+			DCS612 = "612", DCS624 = "624", DCS627 = "627", DCS631 = "631", DCS632 = "632", DCS654 = "654", DCS662 = "662", DCS664 = "664",
+			DCS703 = "703", DCS712 = "712", DCS723 = "723", DCS731 = "731", DCS732 = "732", DCS734 = "734", DCS743 = "743", DCS754 = "754";
+		private const string PR300HZ = "300Hz", PR400HZ = "400Hz", PR500HZ = "500Hz", PR600HZ = "600Hz", PR700HZ = "700Hz", PR800HZ = "800Hz", PR900HZ = "900Hz",
+			PR1000HZ = "1000Hz", PR1100HZ = "1100Hz", PR1200HZ = "1200Hz", PR1300HZ = "1300Hz", PR1400HZ = "1400Hz", PR1500HZ = "1500Hz", PR1600HZ = "1600Hz",
+			PR1700HZ = "1700Hz", PR1800HZ = "1800Hz", PR1900HZ = "1900Hz", PR2000HZ = "2000Hz", PR2100HZ = "2100Hz", PR2200HZ = "2200Hz", PR2300HZ = "2300Hz",
+			PR2400HZ = "2400Hz", PR2500HZ = "2500Hz", PR2600HZ = "2600Hz", PR2700HZ = "2700Hz", PR2800HZ = "2800Hz", PR2900HZ = "2900Hz", PR3000HZ = "3000Hz";
+		private const string STEP5_0KHz = "5.0KHz", STEP6_25KHz = "6.25KHz", STEP8_33KHz = "8.33KHz", STEP10_0KHz = "10.0KHz", STEP12_5KHz = "12.5KHz",
+			STEP15_0KHz = "15.0KHz", STEP20_0KHz = "20.0KHz", STEP25_0KHz = "25.0KHz", STEP50_0KHz = "50.0KHz", STEP100_0KHz = "100.0KHz";
+		private const string SOHIGH = "HIGH", SOMID = "MID", SOLOW = "LOW";
+		private const string SCANYES = "YES", SCANNO = "NO";
+
+		private static readonly string[] tbl_ShiftDir = { "OFF", RPTMINUS, RPTPLUS, RPTSEMIDUPLEX };
+		private static readonly string[] tbl_SqlType = { "OFF", SQLTONE, SQLTONESQL, SQLDCS, SQLREVTONE, SQLJRFREQ, SQLPRFREQ, SQLPAGER, SQLDCSENC, SQLENCTXDCSRX, SQLDCSTXDECRX };
+		private static readonly string[] tbl_ToneFrq = { TONE67_0Hz, TONE69_3Hz, TONE71_9Hz, TONE74_4Hz, TONE77_0Hz, TONE79_7Hz, TONE82_5Hz, TONE85_4Hz, TONE88_5Hz, TONE91_5Hz, TONE94_8Hz, TONE97_4Hz, TONE100_0Hz, TONE103_5Hz, TONE107_2Hz, TONE110_9Hz, TONE114_8Hz, TONE118_8Hz, TONE123_0Hz, TONE127_3Hz, TONE131_8Hz, TONE136_5Hz, TONE141_3Hz, TONE146_2Hz, TONE151_4Hz, TONE156_7Hz, TONE159_8Hz, TONE162_2Hz, TONE165_5Hz, TONE167_9Hz, TONE171_3Hz, TONE173_8Hz, TONE177_3Hz, TONE179_9Hz, TONE183_5Hz, TONE186_2Hz, TONE189_9Hz, TONE192_8Hz, TONE196_6Hz, TONE199_5Hz, TONE203_5Hz, TONE206_5Hz, TONE210_7Hz, TONE218_1Hz, TONE225_7Hz, TONE229_1Hz, TONE233_6Hz, TONE241_8Hz, TONE250_3Hz, TONE254_1Hz };
+
+		/// <summary>
+		/// Band edges in MHz as [band, destination, 0 lower / 1 upper edge]. The bands are 108-137
+		/// (air), 137-174, 174-222, 222-225, 225-420, 420-470 and 470-1000 for every destination.
+		/// </summary>
+		private static readonly decimal[,,] tbl_Freq =
+		{
+			{ { 108m, 137m }, { 108m, 137m }, { 108m, 137m } },
+			{ { 137m, 174m }, { 137m, 174m }, { 137m, 174m } },
+			{ { 174m, 222m }, { 174m, 222m }, { 174m, 222m } },
+			{ { 222m, 225m }, { 222m, 225m }, { 222m, 225m } },
+			{ { 225m, 420m }, { 225m, 420m }, { 225m, 420m } },
+			{ { 420m, 470m }, { 420m, 470m }, { 420m, 470m } },
+			{ { 470m, 1000m }, { 470m, 1000m }, { 470m, 1000m } }
+		};
+
+		/// <summary>
+		/// Receive-only bands as [band, destination], in the band order of tbl_Freq.
+		/// </summary>
+		private static readonly bool[,] tbl_ReadOnlyCell =
+		{
+			{ true, true, true },
+			{ false, false, false },
+			{ true, true, true },
+			{ false, true, true },
+			{ true, true, true },
+			{ false, false, false },
+			{ true, true, true }
+		};
+
+		/// <summary>
+		/// Per destination, rows of {upper bound in MHz, index of the step item} ordered by bound.
+		/// </summary>
+		private static readonly object[] tbl_AutoStep =
+		{
+			new object[,] { { 137m, 7 }, { 174m, 0 }, { 222m, 0 }, { 225m, 0 }, { 420m, 4 }, { 470m, 4 }, { 1000m, 4 } },
+			new object[,] { { 137m, 2 }, { 174m, 4 }, { 222m, 4 }, { 225m, 4 }, { 420m, 4 }, { 470m, 4 }, { 1000m, 4 } },
+			new object[,] { { 137m, 7 }, { 174m, 6 }, { 222m, 4 }, { 225m, 4 }, { 420m, 4 }, { 470m, 6 }, { 1000m, 4 } }
+		};
+
+		/// <summary>
+		/// The offsets of the 8.33 kHz raster within 100 kHz.
+		/// </summary>
+		private static readonly decimal[] tbl_Add833KHz = { 0.00000m, 0.00833m, 0.01666m, 0.02500m, 0.03333m, 0.04166m, 0.05000m, 0.05833m, 0.06666m, 0.07500m, 0.08333m, 0.09166m };
+
+		/// <summary>
+		/// Step sizes in MHz in the order of the Step items; the last is "9.0KHz".
+		/// </summary>
+		private static readonly decimal[] tbl_StepFreq = { 0.005m, 0.00625m, 0.00833m, 0.01m, 0.0125m, 0.015m, 0.02m, 0.025m, 0.05m, 0.1m, 0.009m };
+
+		private Database db;
+		private MainForm mfd;
+		private TabPageManager _tabPageManager;
+		/// <summary>Undo snapshot of each tab's grid, [row, column]</summary>
+		private object[][,] backupObj;
+		/// <summary>Cell that dgv_SelectionChanged makes current again after a refused entry</summary>
+		private DataGridViewCell current_cell_bakup;
+		private ResourceManager resources = new ResourceManager("ADMS13.Strings", typeof(DataForm).Assembly);
+		/// <summary>True while data is being sent to the radio</summary>
+		private bool IsSend = false;
+
+		public DataForm(MainForm mfd, Database db)
+		{
+			InitializeComponent();
+			this.mfd = mfd;
+			this.db = db;
+			_tabPageManager = new TabPageManager(tabc_DataForm);
+		}
+
+		public Database GetDB()
+		{
+			return db;
+		}
+
 		/// <summary>
 		/// Exchange sort over rows rowMin to rowMax inclusive. Rows are reordered by swapping cell
 		/// values in place, and every later row j is compared against row i. updn 0 sorts ascending
@@ -548,7 +661,7 @@ namespace ADMS13
 		/// band runs to 320, and for every other destination it runs to 336; everywhere else the
 		/// mode is 0. For example, 330 gives 1 for destination 2 and 0 for destination 0.
 		/// </summary>
-		private int auto_Mode(decimal frq)
+		internal static int auto_Mode(decimal frq)
 		{
 			int result = 0;
 			if (Settings.Instance.Destination != 0)
@@ -594,7 +707,7 @@ namespace ADMS13
 		/// bound above frq gives the step. A negative step entry, or a frq at or above every bound,
 		/// leaves the result at 0.
 		/// </summary>
-		private int auto_Step(decimal frq)
+		internal static int auto_Step(decimal frq)
 		{
 			int result = 0;
 			object[,] array = (object[,])tbl_AutoStep[Settings.Instance.Destination];
@@ -983,6 +1096,164 @@ namespace ADMS13
 			{
 				db.Pmg_PmgOn = 0;
 			}
+		}
+
+		private void DataForm_Load(object sender, EventArgs e)
+		{
+			DataGridView[] dgvs = { dgv_Normal, dgv_Pms, dgv_Vfo, dgv_Home };
+			BindingList<BandMemory>[] lists = { db.NormalMemory, db.PmsMemory, db.VfoMemory, db.HomeMemory };
+			backupObj = new object[dgvs.Length][,];
+			for (int i = 0; i < dgvs.Length; i++)
+			{
+				dgvs[i].Rows.Add(lists[i].Count);
+				backupObj[i] = new object[dgvs[i].RowCount, dgvs[i].ColumnCount];
+				for (int j = 0; j < lists[i].Count; j++)
+				{
+					dgvs[i].Rows[j].HeaderCell.Value = (j + 1).ToString();
+					dbToRow(dgvs[i], j, lists[i][j]);
+				}
+				allLimited(dgvs[i]);
+			}
+		}
+
+		private void DataForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			EditEnd();
+		}
+
+		/// <summary>
+		/// Shows a db entry in a grid row: an unused entry as a blank row with every cell null, a
+		/// list by its item text, a check box by its state and a frequency as "0.00000". The VFO
+		/// mode list starts with AUTO, so its FM and AM sit one place further on.
+		/// </summary>
+		private void dbToRow(DataGridView dgv, int row, BandMemory m)
+		{
+			object[] val = { m.RxFrq, m.TxFrq, m.ShiftFrq, m.ShiftDir, dgv == dgv_Vfo ? m.Mode + 1 : m.Mode, m.Tag, m.MemName, m.SqlType, m.ToneFrq, m.DcsCode, m.PrTone, m.TxOut, m.Pmg, m.Scan, m.AutoStep, m.Step, m.HarfDev, m.ClockShift, m.Comment };
+			for (int i = 0; i < dgv.ColumnCount; i++)
+			{
+				DataGridViewComboBoxColumn cmb = dgv.Columns[i] as DataGridViewComboBoxColumn;
+				DataGridViewCheckBoxColumn chk = dgv.Columns[i] as DataGridViewCheckBoxColumn;
+				if (!m.MemUse)
+				{
+					val[i] = null;
+				}
+				else if (cmb != null)
+				{
+					val[i] = (int)val[i] < cmb.Items.Count ? cmb.Items[(int)val[i]] : null;
+				}
+				else if (chk != null)
+				{
+					val[i] = (bool)val[i] ? chk.TrueValue ?? true : chk.FalseValue ?? false;
+				}
+				else if (val[i] is decimal)
+				{
+					val[i] = ((decimal)val[i]).ToString("0.00000");
+				}
+				dgv[i, row].Value = val[i];
+			}
+		}
+
+		/// <summary>
+		/// Stores a grid row in its db entry: a blank row as an unused entry, a list by its item
+		/// index, a check box by its checked state and text as typed. AUTO on the VFO grid stores
+		/// the mode that auto_Mode gives.
+		/// </summary>
+		private void rowToDB(DataGridView dgv, int row, BandMemory m)
+		{
+			int[] idx = new int[dgv.ColumnCount];
+			bool[] chk = new bool[dgv.ColumnCount];
+			for (int i = 0; i < dgv.ColumnCount; i++)
+			{
+				object val = dgv[i, row].Value;
+				if (dgv.Columns[i] is DataGridViewComboBoxColumn)
+				{
+					idx[i] = Math.Max(((DataGridViewComboBoxColumn)dgv.Columns[i]).Items.IndexOf(val), 0);
+				}
+				else if (dgv.Columns[i] is DataGridViewCheckBoxColumn)
+				{
+					chk[i] = val != null && val.Equals(((DataGridViewCheckBoxColumn)dgv.Columns[i]).TrueValue ?? true);
+				}
+			}
+			m.MemUse = !isBrank(dgv, row, 0);
+			if (!m.MemUse)
+			{
+				return;
+			}
+			decimal frq;
+			m.RxFrq = decimal.Parse(dgv[0, row].Value.ToString());
+			m.TxFrq = decimal.TryParse(Convert.ToString(dgv[1, row].Value), out frq) ? frq : m.TxFrq;
+			m.ShiftFrq = decimal.TryParse(Convert.ToString(dgv[2, row].Value), out frq) ? frq : m.ShiftFrq;
+			m.ShiftDir = idx[3];
+			m.Mode = dgv != dgv_Vfo ? idx[4] : idx[4] > 0 ? idx[4] - 1 : auto_Mode(m.RxFrq);
+			m.Tag = chk[5];
+			m.MemName = (string)dgv[6, row].Value;
+			m.SqlType = idx[7];
+			m.ToneFrq = idx[8];
+			m.DcsCode = idx[9];
+			m.PrTone = idx[10];
+			m.TxOut = idx[11];
+			m.Pmg = idx[12];
+			m.Scan = idx[13];
+			m.AutoStep = chk[14];
+			m.Step = idx[15];
+			m.HarfDev = chk[16];
+			m.ClockShift = chk[17];
+			m.Comment = (string)dgv[18, row].Value;
+		}
+
+		/// <summary>
+		/// A blank row takes only an RX frequency. A row in a receive-only band has its transmit
+		/// cells (TX frequency, shift, shift direction, TX power) read-only. Other cells follow
+		/// their column.
+		/// </summary>
+		private void inputLimited(DataGridView dgv, int row)
+		{
+			bool brank = isBrank(dgv, row, 0);
+			bool recvOnly = !brank && isRecvDisableAria(decimal.Parse(dgv[0, row].Value.ToString()));
+			for (int i = 1; i < dgv.ColumnCount; i++)
+			{
+				dgv[i, row].ReadOnly = dgv.Columns[i].ReadOnly || brank || recvOnly && (i <= 3 || i == 11);
+			}
+		}
+
+		/// <summary>
+		/// The items of the selected grid's list column col, as strings.
+		/// </summary>
+		private string[] selectedDgvList(int col)
+		{
+			DataGridViewComboBoxColumn cmb = (DataGridViewComboBoxColumn)selectedDgv().Columns[col];
+			string[] list = new string[cmb.Items.Count];
+			cmb.Items.CopyTo(list, 0);
+			return list;
+		}
+
+		/// <summary>
+		/// 1 (AUTO picked on the VFO grid) stores the mode that auto_Mode gives for the current VFO
+		/// row; 0 leaves the mode to the caller.
+		/// </summary>
+		private void UpdateMode(int mode)
+		{
+			if (mode == 1)
+			{
+				BandMemory m = db.VfoMemory[dgv_Vfo.CurrentCell.RowIndex];
+				m.Mode = auto_Mode(m.RxFrq);
+			}
+		}
+
+		private void dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+		{
+		}
+
+		private void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+		{
+		}
+
+		private void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+		{
+		}
+
+		private void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		{
 		}
 	}
 }
