@@ -938,8 +938,8 @@ namespace ADMS13
 		}
 
 		/// <summary>
-		/// MaskID 2 and MaskID 0 choose the Japan and USA rules before CountryType is checked. A
-		/// CountryType above 4 applies no rule.
+		/// MaskID 2 and MaskID 0 choose the Japan and USA rules before CountryType is checked.
+		/// CountryType 5 applies the Australian rule, and a CountryType above 5 applies none.
 		/// </summary>
 		private void auto_ARS(DataGridView dgv, int row, decimal frq)
 		{
@@ -976,6 +976,11 @@ namespace ADMS13
 			if (Settings.Instance.CountryType == 4)
 			{
 				rFrqCheck_eu2(dgv, row, frq);
+				return;
+			}
+			if (Settings.Instance.CountryType == 5)
+			{
+				rFrqCheck_aus(dgv, row, frq);
 			}
 		}
 
@@ -1041,15 +1046,16 @@ namespace ADMS13
 		}
 
 		/// <summary>
-		/// Puts back the cell saved in current_cell_bakup, then clears it so the next selection
-		/// change keeps the new cell.
+		/// Puts back the cell saved in current_cell_bakup, clearing it first so the selection
+		/// change that this raises, and the next one, keep their cell.
 		/// </summary>
 		private void dgv_SelectionChanged(object sender, EventArgs e)
 		{
 			if (current_cell_bakup != null)
 			{
-				current_cell_bakup.DataGridView.CurrentCell = current_cell_bakup;
+				DataGridViewCell cell = current_cell_bakup;
 				current_cell_bakup = null;
+				cell.DataGridView.CurrentCell = cell;
 			}
 		}
 
@@ -1160,20 +1166,6 @@ namespace ADMS13
 		/// </summary>
 		private void rowToDB(DataGridView dgv, int row, BandMemory m)
 		{
-			int[] idx = new int[dgv.ColumnCount];
-			bool[] chk = new bool[dgv.ColumnCount];
-			for (int i = 0; i < dgv.ColumnCount; i++)
-			{
-				object val = dgv[i, row].Value;
-				if (dgv.Columns[i] is DataGridViewComboBoxColumn)
-				{
-					idx[i] = Math.Max(((DataGridViewComboBoxColumn)dgv.Columns[i]).Items.IndexOf(val), 0);
-				}
-				else if (dgv.Columns[i] is DataGridViewCheckBoxColumn)
-				{
-					chk[i] = val != null && val.Equals(((DataGridViewCheckBoxColumn)dgv.Columns[i]).TrueValue ?? true);
-				}
-			}
 			m.MemUse = !isBrank(dgv, row, 0);
 			if (!m.MemUse)
 			{
@@ -1183,22 +1175,36 @@ namespace ADMS13
 			m.RxFrq = decimal.Parse(dgv[0, row].Value.ToString());
 			m.TxFrq = decimal.TryParse(Convert.ToString(dgv[1, row].Value), out frq) ? frq : m.TxFrq;
 			m.ShiftFrq = decimal.TryParse(Convert.ToString(dgv[2, row].Value), out frq) ? frq : m.ShiftFrq;
-			m.ShiftDir = idx[3];
-			m.Mode = dgv != dgv_Vfo ? idx[4] : idx[4] > 0 ? idx[4] - 1 : auto_Mode(m.RxFrq);
-			m.Tag = chk[5];
+			m.ShiftDir = listIdx(dgv, 3, row);
+			m.Mode = dgv != dgv_Vfo ? listIdx(dgv, 4, row) : listIdx(dgv, 4, row) > 0 ? listIdx(dgv, 4, row) - 1 : auto_Mode(m.RxFrq);
+			m.Tag = isCheck(dgv, 5, row);
 			m.MemName = (string)dgv[6, row].Value;
-			m.SqlType = idx[7];
-			m.ToneFrq = idx[8];
-			m.DcsCode = idx[9];
-			m.PrTone = idx[10];
-			m.TxOut = idx[11];
-			m.Pmg = idx[12];
-			m.Scan = idx[13];
-			m.AutoStep = chk[14];
-			m.Step = idx[15];
-			m.HarfDev = chk[16];
-			m.ClockShift = chk[17];
+			m.SqlType = listIdx(dgv, 7, row);
+			m.ToneFrq = listIdx(dgv, 8, row);
+			m.DcsCode = listIdx(dgv, 9, row);
+			m.PrTone = listIdx(dgv, 10, row);
+			m.TxOut = listIdx(dgv, 11, row);
+			m.Pmg = listIdx(dgv, 12, row);
+			m.Scan = listIdx(dgv, 13, row);
+			m.AutoStep = isCheck(dgv, 14, row);
+			m.Step = listIdx(dgv, 15, row);
+			m.HarfDev = isCheck(dgv, 16, row);
+			m.ClockShift = isCheck(dgv, 17, row);
 			m.Comment = (string)dgv[18, row].Value;
+		}
+
+		/// <summary>
+		/// The item index of a list cell; a value missing from the list counts as the first item.
+		/// </summary>
+		private static int listIdx(DataGridView dgv, int col, int row)
+		{
+			return Math.Max(((DataGridViewComboBoxColumn)dgv.Columns[col]).Items.IndexOf(dgv[col, row].Value), 0);
+		}
+
+		private static bool isCheck(DataGridView dgv, int col, int row)
+		{
+			object val = dgv[col, row].Value;
+			return val != null && val.Equals(((DataGridViewCheckBoxColumn)dgv.Columns[col]).TrueValue ?? true);
 		}
 
 		/// <summary>
@@ -1242,18 +1248,85 @@ namespace ADMS13
 
 		private void dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
+			backup();
 		}
 
+		/// <summary>
+		/// An RX frequency is checked against the bands and the row's step. A blank row that gets
+		/// one becomes a channel at its automatic settings; a cleared one becomes unused. Every
+		/// edit ends with the input limits and the row stored in the db.
+		/// </summary>
 		private void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
+			DataGridView dgv = (DataGridView)sender;
+			int row = e.RowIndex;
+			int selectedTabIndex = _tabPageManager.GetSelectedTabIndex();
+			if (e.ColumnIndex == 0)
+			{
+				object old = backupObj[selectedTabIndex][row, 0];
+				if (isBrank(dgv, row, 0))
+				{
+					if (old != null && selectedTabIndex == 0 && row == 0)
+					{
+						ShowEntryCH0ErrMsg();
+						dgv[0, row].Value = old;
+						return;
+					}
+					dbToRow(dgv, row, new BandMemory());
+				}
+				else
+				{
+					decimal frq;
+					bool autoStep = old == null || isCheck(dgv, 14, row);
+					bool ok = decimal.TryParse(dgv[0, row].Value.ToString(), out frq) && bandIdx(frq) >= 0;
+					int step = autoStep ? auto_Step(frq) : listIdx(dgv, 15, row);
+					if (!ok || !checkStepFreq(frq, tbl_StepFreq[step]))
+					{
+						ShowEntryFreqErrMsg();
+						dgv[0, row].Value = old;
+						current_cell_bakup = dgv[0, row];
+						return;
+					}
+					if (old == null)
+					{
+						dbToRow(dgv, row, new BandMemory { RxFrq = frq, TxFrq = frq, Mode = auto_Mode(frq), AutoStep = true, MemUse = true });
+					}
+					dgv[0, row].Value = frq.ToString("0.00000");
+					if (autoStep)
+					{
+						dgv[15, row].Value = ((DataGridViewComboBoxColumn)dgv.Columns[15]).Items[step];
+					}
+					if (db.Config_RptArs == 1)
+					{
+						auto_ARS(dgv, row, frq);
+					}
+				}
+			}
+			inputLimited(dgv, row);
+			rowToDB(dgv, row, selectedDB()[row]);
 		}
 
 		private void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
+			ComboBox cmb = e.Control as ComboBox;
+			if (cmb != null)
+			{
+				cmb.SelectedIndexChanged -= dgv_SelectedIndexChanged;
+				cmb.SelectedIndexChanged += dgv_SelectedIndexChanged;
+			}
 		}
 
+		/// <summary>
+		/// A check box takes its new state at once and is stored.
+		/// </summary>
 		private void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			DataGridView dgv = (DataGridView)sender;
+			if (e.RowIndex >= 0 && dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+			{
+				dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+				rowToDB(dgv, e.RowIndex, selectedDB()[e.RowIndex]);
+			}
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ADMS13;
@@ -27,6 +28,67 @@ namespace ADMS13.Tests
         public DataGridView Grid(string name)
         {
             return (DataGridView)Memory.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Shows a tab of the memory window, as a click on it does.
+        /// </summary>
+        public DataGridView Tab(int index, string grid)
+        {
+            ((TabControl)Memory.Controls.Find("tabc_DataForm", true).Single()).SelectedIndex = index;
+            Application.DoEvents();
+            return Grid(grid);
+        }
+
+        /// <summary>
+        /// Types text into a cell and leaves it, as a user does.
+        /// </summary>
+        public static void Type(DataGridView grid, int col, int row, string text)
+        {
+            grid.CurrentCell = grid[col, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        /// <summary>
+        /// Picks an item of a list cell and leaves it, as a user does.
+        /// </summary>
+        public static void Pick(DataGridView grid, int col, int row, int index)
+        {
+            grid.CurrentCell = grid[col, row];
+            grid.BeginEdit(true);
+            if (grid.EditingControl == null)
+            {
+                // Mono: the form's first list editor makes its BindingContext, which ends that
+                // edit and clears the current cell; a second click edits the cell
+                grid.CurrentCell = grid[col, row];
+                grid.BeginEdit(true);
+            }
+            ((ComboBox)grid.EditingControl).SelectedIndex = index;
+            grid.EndEdit();
+        }
+
+        /// <summary>
+        /// Runs an action, closing each message box it shows; returns their captions.
+        /// </summary>
+        public static List<string> MessageBoxes(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        shown.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
         }
 
         public void Dispose()
