@@ -1061,8 +1061,8 @@ namespace ADMS13
 
 		/// <summary>
 		/// Moves used program-management entries (status 0 or 1) toward the front of the 5 slots.
-		/// After each move, num points at the slot just vacated. Example: statuses 255,0,255,1,255
-		/// become 0,1,255,255,255.
+		/// After each move, num points at the next slot, which is free. Example: statuses
+		/// 255,255,0,1,255 become 0,1,255,255,255.
 		/// </summary>
 		private void Sort_PmgManagementInfo()
 		{
@@ -1094,7 +1094,7 @@ namespace ADMS13
 					db.PmgManageInfo[i].PmgVfoCh = byte.MaxValue;
 					db.PmgManageInfo[i].MemChNum = 0;
 					flag = true;
-					num = i;
+					num++;
 				}
 			}
 			// When all 5 entries are free, PMG is switched off.
@@ -1117,6 +1117,10 @@ namespace ADMS13
 				{
 					dgvs[i].Rows[j].HeaderCell.Value = (j + 1).ToString();
 					dbToRow(dgvs[i], j, lists[i][j]);
+					for (int k = 0; k < dgvs[i].ColumnCount; k++)
+					{
+						backupObj[i][j, k] = dgvs[i][k, j].Value;
+					}
 				}
 				allLimited(dgvs[i]);
 			}
@@ -1302,8 +1306,7 @@ namespace ADMS13
 					}
 				}
 			}
-			inputLimited(dgv, row);
-			rowToDB(dgv, row, selectedDB()[row]);
+			storeRows(dgv, row, row);
 		}
 
 		private void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -1327,6 +1330,147 @@ namespace ADMS13
 				dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
 				rowToDB(dgv, e.RowIndex, selectedDB()[e.RowIndex]);
 			}
+		}
+
+		/// <summary>
+		/// Applies the input limits to rows first to last and stores them in the db; on the Normal
+		/// tab the PMG list follows.
+		/// </summary>
+		private void storeRows(DataGridView dgv, int first, int last)
+		{
+			for (int i = first; i <= last; i++)
+			{
+				inputLimited(dgv, i);
+				rowToDB(dgv, i, selectedDB()[i]);
+			}
+			if (dgv == dgv_Normal)
+			{
+				pmgUpdate();
+			}
+		}
+
+		/// <summary>
+		/// Keeps db.PmgManageInfo to the Normal channels whose PMG is ON, five at most. Entries
+		/// whose channel is no longer ON are freed and the list compacted; then each ON channel
+		/// without an entry takes the first free one. A sixth ON goes back to OFF.
+		/// </summary>
+		private void pmgUpdate()
+		{
+			foreach (PmgManageInfo info in db.PmgManageInfo)
+			{
+				if (info.Status != 0xFF && !"ON".Equals(dgv_Normal[12, info.PmgVfoCh].Value))
+				{
+					info.Status = 0xFF;
+					info.PmgVfoCh = 0xFF;
+					info.MemChNum = 0;
+				}
+			}
+			Sort_PmgManagementInfo();
+			for (int i = 0; i < dgv_Normal.RowCount; i++)
+			{
+				int row = i;
+				if (!"ON".Equals(dgv_Normal[12, row].Value) || Array.Exists(db.PmgManageInfo, p => p.Status != 0xFF && p.PmgVfoCh == row))
+				{
+					continue;
+				}
+				PmgManageInfo free = Array.Find(db.PmgManageInfo, p => p.Status == 0xFF);
+				if (free == null)
+				{
+					dgv_Normal[12, row].Value = "OFF";
+					rowToDB(dgv_Normal, row, db.NormalMemory[row]);
+					continue;
+				}
+				free.Status = 0;
+				free.PmgVfoCh = row;
+				free.MemChNum = 1;
+				db.Pmg_PmgOn = 1;
+			}
+		}
+
+		/// <summary>
+		/// Delete: the selected row becomes a blank row and its db entry unused.
+		/// </summary>
+		public void RowDelete()
+		{
+			if (!isDelet())
+			{
+				return;
+			}
+			DataGridView dgv = selectedDgv();
+			int row = dgv.SelectedCells[0].RowIndex;
+			backup();
+			dbToRow(dgv, row, new BandMemory());
+			storeRows(dgv, row, row);
+		}
+
+		public void RowUp()
+		{
+			if (isUp())
+			{
+				rowMove(-1);
+			}
+		}
+
+		public void RowDown()
+		{
+			if (isDown())
+			{
+				rowMove(1);
+			}
+		}
+
+		/// <summary>
+		/// Swaps the selected row with the row dir away; the selection follows the moved row.
+		/// </summary>
+		private void rowMove(int dir)
+		{
+			DataGridView dgv = selectedDgv();
+			int row = dgv.SelectedCells[0].RowIndex;
+			backup();
+			changeRow(dgv, row, row + dir);
+			dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, row + dir];
+			storeRows(dgv, Math.Min(row, row + dir), Math.Max(row, row + dir));
+		}
+
+		/// <summary>
+		/// Sorts the selected rows, or every row when one row is selected, by the current cell's
+		/// column with the RX frequency breaking ties: updn 0 ascending, 1 descending.
+		/// </summary>
+		public void RowSort(int updn)
+		{
+			DataGridView dgv = selectedDgv();
+			int first = dgv.RowCount - 1;
+			int last = 0;
+			foreach (DataGridViewCell cell in dgv.SelectedCells)
+			{
+				first = Math.Min(first, cell.RowIndex);
+				last = Math.Max(last, cell.RowIndex);
+			}
+			if (first == last)
+			{
+				first = 0;
+				last = dgv.RowCount - 1;
+			}
+			backup();
+			sort(dgv, first, last, dgv.CurrentCell.ColumnIndex, 0, updn);
+			storeRows(dgv, first, last);
+		}
+
+		/// <summary>
+		/// Puts the current tab's snapshot from the last backup back into its grid and the db.
+		/// </summary>
+		public void Undo()
+		{
+			DataGridView dgv = selectedDgv();
+			int selectedTabIndex = _tabPageManager.GetSelectedTabIndex();
+			for (int i = 0; i < dgv.RowCount; i++)
+			{
+				for (int j = 0; j < dgv.ColumnCount; j++)
+				{
+					dgv[j, i].Value = backupObj[selectedTabIndex][i, j];
+				}
+			}
+			storeRows(dgv, 0, dgv.RowCount - 1);
 		}
 	}
 }

@@ -10,10 +10,25 @@ namespace ADMS13
     public class MainForm : Form
     {
         private MenuStrip menuStrip;
+        private ToolStripMenuItem mnu_Undo;
+        private ToolStripMenuItem[] editItems;
 
         public MainForm()
         {
             menuStrip = new MenuStrip();
+            mnu_Undo = newItem("mnu_Undo", "&Undo", (s, e) => { editEnd().Undo(); mnu_Undo.Enabled = false; });
+            mnu_Undo.Enabled = false;
+            editItems = new ToolStripMenuItem[] {
+                newItem("mnu_Delete", "&Delete", (s, e) => editEnd().RowDelete()),
+                newItem("mnu_Up", "Move &Up", (s, e) => editEnd().RowUp()),
+                newItem("mnu_Down", "Move Do&wn", (s, e) => editEnd().RowDown()),
+                newItem("mnu_SortAsc", "Sort &Ascending", (s, e) => editEnd().RowSort(0)),
+                newItem("mnu_SortDesc", "Sort D&escending", (s, e) => editEnd().RowSort(1))
+            };
+            ToolStripMenuItem edit = new ToolStripMenuItem("&Edit");
+            edit.DropDownItems.Add(mnu_Undo);
+            edit.DropDownItems.AddRange(editItems);
+            menuStrip.Items.Add(edit);
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;
             IsMdiContainer = true;
@@ -30,15 +45,38 @@ namespace ADMS13
             dataForm.Show();
         }
 
+        private static ToolStripMenuItem newItem(string name, string text, EventHandler click)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text, null, click);
+            item.Name = name;
+            return item;
+        }
+
         /// <summary>
-        /// Switches the menu items for the memory window's tab.
+        /// The active memory window, with its pending grid edit committed.
+        /// </summary>
+        private DataForm editEnd()
+        {
+            DataForm dataForm = (DataForm)ActiveMdiChild;
+            dataForm.EditEnd();
+            return dataForm;
+        }
+
+        /// <summary>
+        /// The edit commands work on the four memory tabs while nothing is being sent; Undo keeps
+        /// its own state.
         /// </summary>
         public void MenuToolStripSetting(int tabIndex, bool isSend)
         {
+            foreach (ToolStripMenuItem item in editItems)
+            {
+                item.Enabled = tabIndex >= 0 && tabIndex <= 3 && !isSend;
+            }
         }
 
         public void EnableUndo()
         {
+            mnu_Undo.Enabled = true;
         }
     }
 }

@@ -31,6 +31,20 @@ namespace ADMS13.Tests
         }
 
         /// <summary>
+        /// Clicks a menu item of the main window.
+        /// </summary>
+        public void Click(string item)
+        {
+            MenuItem(item).PerformClick();
+        }
+
+        public ToolStripMenuItem MenuItem(string name)
+        {
+            return Main.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(i => i.Name == name);
+        }
+
+        /// <summary>
         /// Shows a tab of the memory window, as a click on it does.
         /// </summary>
         public DataGridView Tab(int index, string grid)
