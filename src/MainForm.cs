@@ -25,6 +25,9 @@ namespace ADMS13
                 newItem("mnu_SortAsc", "Sort &Ascending", (s, e) => editEnd().RowSort(0)),
                 newItem("mnu_SortDesc", "Sort D&escending", (s, e) => editEnd().RowSort(1))
             };
+            ToolStripMenuItem file = new ToolStripMenuItem("&File");
+            file.DropDownItems.Add(newItem("mnu_Setting", "&Settings...", mnu_Setting_Click));
+            menuStrip.Items.Add(file);
             ToolStripMenuItem edit = new ToolStripMenuItem("&Edit");
             edit.DropDownItems.Add(mnu_Undo);
             edit.DropDownItems.AddRange(editItems);
@@ -50,6 +53,14 @@ namespace ADMS13
             ToolStripMenuItem item = new ToolStripMenuItem(text, null, click);
             item.Name = name;
             return item;
+        }
+
+        private void mnu_Setting_Click(object sender, EventArgs e)
+        {
+            using (SetForm setForm = new SetForm(editEnd()))
+            {
+                setForm.ShowDialog(this);
+            }
         }
 
         /// <summary>

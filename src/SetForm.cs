@@ -514,8 +514,8 @@ namespace ADMS13 {
                 }
                 // All four at index 1 is not allowed, so the combo that just changed goes back to
                 // 0. Example: Air, VHF and UHF are at 1 and Other is set to 1, so Other returns to
-                // 0. That reset raises TextChanged again, but with only three matches it stops
-                // there.
+                // 0. That reset raises SelectedIndexChanged again, but with only three matches it
+                // stops there.
                 if (lst7NumberRegus == matchCount) {
                     cmb.SelectedIndex = selectIndex;
                 }
@@ -1335,7 +1335,7 @@ namespace ADMS13 {
             resources.GetString("cmb_Config_BandSelectOther.Items"),
             resources.GetString("cmb_Config_BandSelectOther.Items1")});
             this.cmb_Config_BandSelectOther.Name = "cmb_Config_BandSelectOther";
-            this.cmb_Config_BandSelectOther.TextChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
+            this.cmb_Config_BandSelectOther.SelectedIndexChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
             // 
             // lbl_Config_BandSelectUhf
             // 
@@ -1352,7 +1352,7 @@ namespace ADMS13 {
             resources.GetString("cmb_Config_BandSelectUhf.Items"),
             resources.GetString("cmb_Config_BandSelectUhf.Items1")});
             this.cmb_Config_BandSelectUhf.Name = "cmb_Config_BandSelectUhf";
-            this.cmb_Config_BandSelectUhf.TextChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
+            this.cmb_Config_BandSelectUhf.SelectedIndexChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
             // 
             // lbl_Config_BandSelectVhf
             // 
@@ -1369,7 +1369,7 @@ namespace ADMS13 {
             resources.GetString("cmb_Config_BandSelectVhf.Items"),
             resources.GetString("cmb_Config_BandSelectVhf.Items1")});
             this.cmb_Config_BandSelectVhf.Name = "cmb_Config_BandSelectVhf";
-            this.cmb_Config_BandSelectVhf.TextChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
+            this.cmb_Config_BandSelectVhf.SelectedIndexChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
             // 
             // lbl_Config_BandSelectAir
             // 
@@ -1386,7 +1386,7 @@ namespace ADMS13 {
             resources.GetString("cmb_Config_BandSelectAir.Items"),
             resources.GetString("cmb_Config_BandSelectAir.Items1")});
             this.cmb_Config_BandSelectAir.Name = "cmb_Config_BandSelectAir";
-            this.cmb_Config_BandSelectAir.TextChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
+            this.cmb_Config_BandSelectAir.SelectedIndexChanged += new System.EventHandler(this.cmb_Config_BandSelect_TextChanged);
             // 
             // lbl_Config_PktSpeed
             // 

@@ -105,6 +105,46 @@ namespace ADMS13.Tests
             return shown;
         }
 
+        /// <summary>
+        /// Clicks a menu item that opens a modal dialog, works in the dialog, then closes it.
+        /// </summary>
+        public void Dialog<T>(string item, Action<T> act) where T : Form
+        {
+            Exception failed = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                    {
+                        return;
+                    }
+                    timer.Stop();
+                    try
+                    {
+                        act(dialog);
+                    }
+                    catch (Exception ex)
+                    {
+                        failed = ex;
+                    }
+                    dialog.Close();
+                };
+                timer.Start();
+                Click(item);
+            }
+            if (failed != null)
+            {
+                throw failed;
+            }
+        }
+
+        public static TControl Find<TControl>(Control parent, string name) where TControl : Control
+        {
+            return (TControl)parent.Controls.Find(name, true).Single();
+        }
+
         public void Dispose()
         {
             Main.Close();
