@@ -1472,5 +1472,75 @@ namespace ADMS13
 			}
 			storeRows(dgv, 0, dgv.RowCount - 1);
 		}
+
+		/// <summary>
+		/// Writes the current tab's rows to a CSV file, a line per row with its cells as the grid
+		/// shows them: a blank cell as "" and a check box as its checked state.
+		/// </summary>
+		public void ExportCsv(string fileName)
+		{
+			DataGridView dgv = selectedDgv();
+			string[][] data = new string[dgv.RowCount][];
+			for (int i = 0; i < dgv.RowCount; i++)
+			{
+				data[i] = new string[dgv.ColumnCount];
+				for (int j = 0; j < dgv.ColumnCount; j++)
+				{
+					data[i][j] = dgv[j, i].Value == null ? "" : dgv.Columns[j] is DataGridViewCheckBoxColumn ? isCheck(dgv, j, i).ToString() : dgv[j, i].Value.ToString();
+				}
+			}
+			CSVFile csv = new CSVFile();
+			csv.FileName = fileName;
+			csv.Data = data;
+			csv.Write();
+		}
+
+		/// <summary>
+		/// Fills the current tab's grid from the top with the rows of a CSV file and stores them.
+		/// A file that cannot be read changes nothing; a row that the input limits refuse puts the
+		/// grid and the db back as they were.
+		/// </summary>
+		public void ImportCsv(string fileName)
+		{
+			CSVFile csv = new CSVFile();
+			csv.FileName = fileName;
+			if (!csv.Read())
+			{
+				MessageBox.Show(resources.GetString("CSVERRORMSG"), resources.GetString("ERRORMSG"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
+			DataGridView dgv = selectedDgv();
+			string[][] data = csv.Data;
+			backup();
+			for (int i = 0; i < data.Length && i < dgv.RowCount; i++)
+			{
+				for (int j = 0; j < data[i].Length && j < dgv.ColumnCount; j++)
+				{
+					DataGridViewCheckBoxColumn chk = dgv.Columns[j] as DataGridViewCheckBoxColumn;
+					if (data[i][j] == "")
+					{
+						dgv[j, i].Value = null;
+					}
+					else if (chk != null)
+					{
+						dgv[j, i].Value = bool.Parse(data[i][j]) ? chk.TrueValue ?? true : chk.FalseValue ?? false;
+					}
+					else
+					{
+						dgv[j, i].Value = data[i][j];
+					}
+				}
+			}
+			try
+			{
+				allLimited(dgv);
+			}
+			catch (Exception)
+			{
+				Undo();
+				return;
+			}
+			storeRows(dgv, 0, dgv.RowCount - 1);
+		}
 	}
 }

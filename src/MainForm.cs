@@ -9,6 +9,7 @@ namespace ADMS13
     /// </summary>
     public class MainForm : Form
     {
+        private const string CSVFILTER = "CSV (*.csv)|*.csv|All files (*.*)|*.*";
         private MenuStrip menuStrip;
         private ToolStripMenuItem mnu_Undo;
         private ToolStripMenuItem[] editItems;
@@ -26,6 +27,8 @@ namespace ADMS13
                 newItem("mnu_SortDesc", "Sort D&escending", (s, e) => editEnd().RowSort(1))
             };
             ToolStripMenuItem file = new ToolStripMenuItem("&File");
+            file.DropDownItems.Add(newItem("mnu_Export", "&Export CSV...", mnu_Export_Click));
+            file.DropDownItems.Add(newItem("mnu_Import", "&Import CSV...", mnu_Import_Click));
             file.DropDownItems.Add(newItem("mnu_Setting", "&Settings...", mnu_Setting_Click));
             menuStrip.Items.Add(file);
             ToolStripMenuItem edit = new ToolStripMenuItem("&Edit");
@@ -53,6 +56,30 @@ namespace ADMS13
             ToolStripMenuItem item = new ToolStripMenuItem(text, null, click);
             item.Name = name;
             return item;
+        }
+
+        private void mnu_Export_Click(object sender, EventArgs e)
+        {
+            DataForm dataForm = editEnd();
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = CSVFILTER })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    dataForm.ExportCsv(dialog.FileName);
+                }
+            }
+        }
+
+        private void mnu_Import_Click(object sender, EventArgs e)
+        {
+            DataForm dataForm = editEnd();
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = CSVFILTER })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    dataForm.ImportCsv(dialog.FileName);
+                }
+            }
         }
 
         private void mnu_Setting_Click(object sender, EventArgs e)

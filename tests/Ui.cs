@@ -108,14 +108,14 @@ namespace ADMS13.Tests
         /// <summary>
         /// Clicks a menu item that opens a modal dialog, works in the dialog, then closes it.
         /// </summary>
-        public void Dialog<T>(string item, Action<T> act) where T : Form
+        public void Dialog<T>(string item, Action<T> act, Func<T, bool> which = null) where T : Form
         {
             Exception failed = null;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                     if (dialog == null)
                     {
                         return;
@@ -129,7 +129,10 @@ namespace ADMS13.Tests
                     {
                         failed = ex;
                     }
-                    dialog.Close();
+                    if (dialog.Visible)
+                    {
+                        dialog.Close();
+                    }
                 };
                 timer.Start();
                 Click(item);
@@ -138,6 +141,18 @@ namespace ADMS13.Tests
             {
                 throw failed;
             }
+        }
+
+        /// <summary>
+        /// Clicks a menu item that opens a file dialog, enters the file name and accepts it.
+        /// </summary>
+        public void File(string item, string fileName)
+        {
+            Dialog<Form>(item, dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = fileName;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            }, f => f.GetType().Name == "DialogForm");
         }
 
         public static TControl Find<TControl>(Control parent, string name) where TControl : Control
