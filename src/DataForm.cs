@@ -1176,11 +1176,12 @@ namespace ADMS13
 				return;
 			}
 			decimal frq;
+			int mode = listIdx(dgv, 4, row);
 			m.RxFrq = decimal.Parse(dgv[0, row].Value.ToString());
 			m.TxFrq = decimal.TryParse(Convert.ToString(dgv[1, row].Value), out frq) ? frq : m.TxFrq;
 			m.ShiftFrq = decimal.TryParse(Convert.ToString(dgv[2, row].Value), out frq) ? frq : m.ShiftFrq;
 			m.ShiftDir = listIdx(dgv, 3, row);
-			m.Mode = dgv != dgv_Vfo ? listIdx(dgv, 4, row) : listIdx(dgv, 4, row) > 0 ? listIdx(dgv, 4, row) - 1 : auto_Mode(m.RxFrq);
+			m.Mode = dgv != dgv_Vfo ? mode : mode > 0 ? mode - 1 : auto_Mode(m.RxFrq);
 			m.Tag = isCheck(dgv, 5, row);
 			m.MemName = (string)dgv[6, row].Value;
 			m.SqlType = listIdx(dgv, 7, row);
