@@ -1369,20 +1369,19 @@ namespace ADMS13
 			Sort_PmgManagementInfo();
 			for (int i = 0; i < dgv_Normal.RowCount; i++)
 			{
-				int row = i;
-				if (!"ON".Equals(dgv_Normal[12, row].Value) || Array.Exists(db.PmgManageInfo, p => p.Status != 0xFF && p.PmgVfoCh == row))
+				if (!"ON".Equals(dgv_Normal[12, i].Value) || Array.Exists(db.PmgManageInfo, p => p.Status != 0xFF && p.PmgVfoCh == i))
 				{
 					continue;
 				}
 				PmgManageInfo free = Array.Find(db.PmgManageInfo, p => p.Status == 0xFF);
 				if (free == null)
 				{
-					dgv_Normal[12, row].Value = "OFF";
-					rowToDB(dgv_Normal, row, db.NormalMemory[row]);
+					dgv_Normal[12, i].Value = "OFF";
+					rowToDB(dgv_Normal, i, db.NormalMemory[i]);
 					continue;
 				}
 				free.Status = 0;
-				free.PmgVfoCh = row;
+				free.PmgVfoCh = i;
 				free.MemChNum = 1;
 				db.Pmg_PmgOn = 1;
 			}
