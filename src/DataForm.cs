@@ -112,6 +112,8 @@ namespace ADMS13
 		public DataForm(MainForm mfd, Database db)
 		{
 			InitializeComponent();
+			// Mono makes the BindingContext at the first list-cell edit, which ends that edit and blanks the cell
+			this.BindingContext = new BindingContext();
 			this.mfd = mfd;
 			this.db = db;
 			_tabPageManager = new TabPageManager(tabc_DataForm);

@@ -72,13 +72,6 @@ namespace ADMS13.Tests
         {
             grid.CurrentCell = grid[col, row];
             grid.BeginEdit(true);
-            if (grid.EditingControl == null)
-            {
-                // Mono: the form's first list editor makes its BindingContext, which ends that
-                // edit and clears the current cell; a second click edits the cell
-                grid.CurrentCell = grid[col, row];
-                grid.BeginEdit(true);
-            }
             ((ComboBox)grid.EditingControl).SelectedIndex = index;
             grid.EndEdit();
         }
