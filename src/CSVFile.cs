@@ -107,8 +107,8 @@ namespace ADMS13
         /// <returns></returns>
         public bool Write()
         {
-            // Writes every row with plain commas and "\n" endings; fields are not quoted, so a
-            // field holding a comma or line break will not read back as one field.
+            // Writes every row with commas and "\n" endings; a field holding a comma, quote or line
+            // break is quoted, its quotes doubled, so it reads back as one field.
             StreamWriter sw = null;
             try
             {
@@ -120,7 +120,12 @@ namespace ADMS13
                     string[] csvData = dataList[i];
                     for (int ii = 0; ii < csvData.Length; ii++)
                     {
-                        sw.Write(csvData[ii]);
+                        string field = csvData[ii] ?? "";
+                        if (field.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+                        {
+                            field = "\"" + field.Replace("\"", "\"\"") + "\"";
+                        }
+                        sw.Write(field);
                         if (ii != (csvData.Length - 1))
                         {
                             sw.Write(",");

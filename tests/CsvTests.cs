@@ -29,12 +29,13 @@ namespace ADMS13.Tests
                 DataGridView grid = ui.Tab(0, "dgv_Normal");
                 Ui.Type(grid, 0, 1, "146.94");
                 Ui.Type(grid, 0, 2, "118.000");
+                Ui.Type(grid, 18, 1, "Club, \"net\"");
                 rows = Rows(grid, 3);
                 ui.File("mnu_Export", file);
             }
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(1000, lines.Length);
-            Assert.Equal("146.94000,146.34000,0.60000,-RPT,FM,False,,OFF,100.0Hz,023,300Hz,HIGH,OFF,YES,True,5.0KHz,False,False,", lines[1]);
+            Assert.Equal("146.94000,146.34000,0.60000,-RPT,FM,False,,OFF,100.0Hz,023,300Hz,HIGH,OFF,YES,True,5.0KHz,False,False,\"Club, \"\"net\"\"\"", lines[1]);
             Assert.Equal(new string(',', 18), lines[3]);
 
             using (Ui ui = new Ui())
