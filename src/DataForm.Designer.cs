@@ -784,7 +784,7 @@ namespace ADMS13 {
 			resources.ApplyResources(this.col_Normal_MemName, "col_Normal_MemName");
 			this.col_Normal_MemName.MaxInputLength = 6;
 			this.col_Normal_MemName.Name = "col_Normal_MemName";
-			this.col_Normal_MemName.ReadOnly = true;
+			this.col_Normal_MemName.ReadOnly = false;
 			this.col_Normal_MemName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
 			//
 			//col_Normal_SqlType

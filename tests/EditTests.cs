@@ -24,6 +24,8 @@ namespace ADMS13.Tests
                 Assert.Equal(12, m.ToneFrq);
                 Assert.True(m.AutoStep);
                 Assert.False(grid[1, 5].ReadOnly);
+                Ui.Type(grid, 6, 5, "RPT");
+                Assert.Equal("RPT", m.MemName);
             }
         }
 
@@ -63,7 +65,7 @@ namespace ADMS13.Tests
                 Assert.Equal("AM", grid[4, 5].Value);
                 Assert.Equal(new[] { true, true, true, true }, new[] { 1, 2, 3, 11 }.Select(c => grid[c, 5].ReadOnly));
                 Assert.False(grid[7, 5].ReadOnly);
-                Assert.True(grid[6, 5].ReadOnly);
+                Assert.False(grid[6, 5].ReadOnly);
                 Assert.All(Enumerable.Range(1, 18), c => Assert.True(grid[c, 6].ReadOnly));
                 Assert.False(grid[0, 6].ReadOnly);
             }
