@@ -161,11 +161,11 @@ namespace ADMS13
 					}
 					// Column 0 is checked whatever key is used. Once row i has column 0 filled, a
 					// row with a blank column 0 is never swapped up into its place.
-					if (dgv[0, i].Value.ToString() == "" && dgv[0, j].Value.ToString() == "")
+					if (Convert.ToString(dgv[0, i].Value) == "" && Convert.ToString(dgv[0, j].Value) == "")
 					{
 						continue;
 					}
-					if (dgv[0, i].Value.ToString() != "" && dgv[0, j].Value.ToString() == "")
+					if (Convert.ToString(dgv[0, i].Value) != "" && Convert.ToString(dgv[0, j].Value) == "")
 					{
 						continue;
 					}
@@ -274,8 +274,6 @@ namespace ADMS13
 							{
 								continue;
 							}
-							// This tie-break list has no column 12, so a column 12 tie-break is
-							// compared as a check box.
 							switch (colNum2)
 							{
 							case 3:
@@ -285,6 +283,7 @@ namespace ADMS13
 							case 9:
 							case 10:
 							case 11:
+							case 12:
 							case 13:
 							case 15:
 								val = (byte)Array.IndexOf(selectedDgvList(colNum2), dgv.Rows[i].Cells[colNum2].Value.ToString()) - (byte)Array.IndexOf(selectedDgvList(colNum2), dgv.Rows[j].Cells[colNum2].Value.ToString());
@@ -366,6 +365,7 @@ namespace ADMS13
 						case 9:
 						case 10:
 						case 11:
+						case 12:
 						case 13:
 						case 15:
 							val = (byte)Array.IndexOf(selectedDgvList(colNum2), dgv.Rows[i].Cells[colNum2].Value.ToString()) - (byte)Array.IndexOf(selectedDgvList(colNum2), dgv.Rows[j].Cells[colNum2].Value.ToString());
@@ -430,12 +430,12 @@ namespace ADMS13
 		private bool isDelet()
 		{
 			DataGridView dataGridView = selectedDgv();
-			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			int selectedTabIndex = _tabPageManager.GetSelectedTabIndex();
 			if (dataGridView == null)
 			{
 				return false;
 			}
+			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			if (selectedTabIndex == 0 && rowIndex == 0)
 			{
 				ShowEntryCH0ErrMsg();
@@ -451,12 +451,12 @@ namespace ADMS13
 		private bool isUp()
 		{
 			DataGridView dataGridView = selectedDgv();
-			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			int selectedTabIndex = _tabPageManager.GetSelectedTabIndex();
 			if (dataGridView == null)
 			{
 				return false;
 			}
+			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			if (dataGridView.SelectedCells[0].RowIndex == 0)
 			{
 				if (selectedTabIndex == 0)
@@ -478,12 +478,12 @@ namespace ADMS13
 		private bool isDown()
 		{
 			DataGridView dataGridView = selectedDgv();
-			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			int selectedTabIndex = _tabPageManager.GetSelectedTabIndex();
 			if (dataGridView == null)
 			{
 				return false;
 			}
+			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			if (dataGridView.SelectedCells[0].RowIndex == dataGridView.RowCount - 1)
 			{
 				return false;
