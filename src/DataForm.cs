@@ -161,11 +161,11 @@ namespace ADMS13
 					}
 					// Column 0 is checked whatever key is used. Once row i has column 0 filled, a
 					// row with a blank column 0 is never swapped up into its place.
-					if (Convert.ToString(dgv[0, i].Value) == "" && Convert.ToString(dgv[0, j].Value) == "")
+					if (isBrank(dgv, i, 0) && isBrank(dgv, j, 0))
 					{
 						continue;
 					}
-					if (Convert.ToString(dgv[0, i].Value) != "" && Convert.ToString(dgv[0, j].Value) == "")
+					if (!isBrank(dgv, i, 0) && isBrank(dgv, j, 0))
 					{
 						continue;
 					}
