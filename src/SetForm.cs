@@ -105,9 +105,8 @@ namespace ADMS13 {
         /// オプション制御
         /// </summary>
         private void SetForm_Load(object sender, EventArgs e) {
-            // 35 is the number of names in tbl_functionMenu. Each grid row maps to one name and
-            // one byte pair in FUNC_MENU.
-            int lstRows = 35;
+            // Each grid row maps to one name in tbl_functionMenu and one byte pair in FUNC_MENU.
+            int lstRows = tbl_functionMenu.Length;
             bool lstLng = false;
             if (Settings.Instance.Language == 0) {
                 //米国版で、WX ALERTコンボボックス周辺を非表示
@@ -170,7 +169,7 @@ namespace ADMS13 {
                 }
             }
             dgv_FunctionRegistration.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            dgv_FunctionRegistration.CurrentCell = dgv_FunctionRegistration[1, 0];
+            dgv_FunctionRegistration.CurrentCell = dgv_FunctionRegistration[(int)FunctionCol.FUNCTION, 0];
 
             /******
             * DataBinding
@@ -216,8 +215,8 @@ namespace ADMS13 {
              * Load
              *******/
             //DTMFメモリーロード
-            for (int i = 0; i < 9; i++) {
-                // Nine rows are shown, so db.DtmfMemory must hold at least nine entries.
+            for (int i = 0; i < dgv_DtmfSelect.RowCount; i++) {
+                // db.DtmfMemory must hold an entry for each row shown.
                 dgv_DtmfSelect.Rows[i].Cells[0].Value = db.DtmfMemory[i].Code;
             }
         }
