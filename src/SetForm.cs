@@ -162,7 +162,7 @@ namespace ADMS13 {
                 // The second byte of each row's pair decides the check. 0 means enabled; anything
                 // else, including 0xff, means disabled.
                 lstVal = funs[iKoumoku + 1];
-                dgv_FunctionRegistration[(int)FunctionCol.FUNCTION, i].Value = lstVal == 0 ? true : false;
+                dgv_FunctionRegistration[(int)FunctionCol.FUNCTION, i].Value = lstVal == 0;
                 //F1表示
                 if (i == lstLocation) {
                     dgv_FunctionRegistration[(int)FunctionCol.F1, i].Value = true;
@@ -237,7 +237,7 @@ namespace ADMS13 {
                 if ((bool)dgv_FunctionRegistration[(int)FunctionCol.FUNCTION, i].Value == true) {
                     // An enabled row stores its own row index and then 0. The index is at most 34,
                     // so it always fits in a byte.
-                    funs[iKoumoku] = byte.Parse(i.ToString());
+                    funs[iKoumoku] = (byte)i;
                     funs[iKoumoku + 1] = 0;
                 }
                 else {
@@ -274,7 +274,7 @@ namespace ADMS13 {
             if (e.Control is DataGridViewTextBoxEditingControl) {
                 DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                 //イベント削除
-                if (dgv is DataGridView && dgv.Equals((DataGridView)dgv_DtmfSelect)) {
+                if (dgv is DataGridView && dgv.Equals(dgv_DtmfSelect)) {
                     // Editing controls are reused between cells. Removing the handler first keeps
                     // it from being attached twice, and it is added back only for column 0.
                     tb.KeyPress -= new KeyPressEventHandler(KeyPressCancel.txt_Dtmf_KeyPress);
@@ -296,7 +296,7 @@ namespace ADMS13 {
                 dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
             }
             char[] ch = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().ToCharArray();
-            if (dgv is DataGridView && dgv.Equals((DataGridView)dgv_DtmfSelect)) {
+            if (dgv is DataGridView && dgv.Equals(dgv_DtmfSelect)) {
                 for (int i = 0; i < ch.Length; i++) {
                     if (!mojiConvert.IsDtmf(ch[i])) {
                         // One invalid character reverts the whole cell to the code last stored in
