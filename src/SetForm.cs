@@ -491,11 +491,11 @@ namespace ADMS13 {
 
             ComboBox cmb = (ComboBox)sender;
 
-            int lst7NumberRegus = 4;
+            int lstBandCount = 4;
             int selectIndex = 0;         //0:全バンド選択
             int checkIndex = 1;          //1:選択しているバンド
             int matchCount = 0;
-            int[] lstIndex = new int[lst7NumberRegus];
+            int[] lstIndex = new int[lstBandCount];
 
             if (sender != null) {
 
@@ -505,7 +505,7 @@ namespace ADMS13 {
                 lstIndex[2] = cmb_Config_BandSelectUhf.SelectedIndex;
                 lstIndex[3] = cmb_Config_BandSelectOther.SelectedIndex;
 
-                for (int i = 0; i < lst7NumberRegus; i++) {
+                for (int i = 0; i < lstBandCount; i++) {
                     // Each band combo has two items. Index 1 is counted as a selected band.
                     if (checkIndex == lstIndex[i]) {
                         matchCount++;
@@ -515,7 +515,7 @@ namespace ADMS13 {
                 // 0. Example: Air, VHF and UHF are at 1 and Other is set to 1, so Other returns to
                 // 0. That reset raises SelectedIndexChanged again, but with only three matches it
                 // stops there.
-                if (lst7NumberRegus == matchCount) {
+                if (lstBandCount == matchCount) {
                     cmb.SelectedIndex = selectIndex;
                 }
             }
