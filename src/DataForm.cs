@@ -1,4 +1,3 @@
-using ADMS13;
 using System;
 using System.Text;
 using System.Windows.Forms;
@@ -456,7 +455,6 @@ namespace ADMS13
 			{
 				return false;
 			}
-			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			if (dataGridView.SelectedCells[0].RowIndex == 0)
 			{
 				if (selectedTabIndex == 0)
@@ -483,7 +481,6 @@ namespace ADMS13
 			{
 				return false;
 			}
-			int rowIndex = dataGridView.SelectedCells[0].RowIndex;
 			if (dataGridView.SelectedCells[0].RowIndex == dataGridView.RowCount - 1)
 			{
 				return false;
@@ -514,7 +511,6 @@ namespace ADMS13
 		/// </summary>
 		private DataGridView selectedDgv()
 		{
-			DataGridView dataGridView = null;
 			switch (_tabPageManager.GetSelectedTabIndex())
 			{
 			case 0:
@@ -526,13 +522,12 @@ namespace ADMS13
 			case 3:
 				return dgv_Home;
 			default:
-				return dataGridView;
+				return null;
 			}
 		}
 
 		private BindingList<BandMemory> selectedDB()
 		{
-			BindingList<BandMemory> bindingList = null;
 			switch (_tabPageManager.GetSelectedTabIndex())
 			{
 			case 0:
@@ -544,7 +539,7 @@ namespace ADMS13
 			case 3:
 				return db.HomeMemory;
 			default:
-				return bindingList;
+				return null;
 			}
 		}
 
@@ -649,7 +644,6 @@ namespace ADMS13
 		private static bool isRecvDisableAria(decimal rFreq)
 		{
 			bool result = false;
-			int destination = Settings.Instance.Destination;
 			int num = bandIdx(rFreq);
 			if (tbl_ReadOnlyCell[num, Settings.Instance.Destination])
 			{
@@ -1008,7 +1002,6 @@ namespace ADMS13
 
 		private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
-			DataGridView dataGridView = (DataGridView)sender;
 		}
 
 		private void dgv_SelectedIndexChanged(object sender, EventArgs e)
