@@ -587,19 +587,18 @@ namespace ADMS13
 		}
 
 		/// <summary>
-		/// Swaps every cell value between rows src and dst. The scratch arrays hold 19 entries, so
-		/// the grid must have at most 19 columns.
+		/// Swaps every cell value between rows src and dst.
 		/// </summary>
 		private void changeRow(DataGridView dgv, int src, int dst)
 		{
-			object[] array = new object[19];
-			object[] array2 = new object[19];
+			object[] srcValues = new object[dgv.ColumnCount];
+			object[] dstValues = new object[dgv.ColumnCount];
 			for (int i = 0; i < dgv.ColumnCount; i++)
 			{
-				array[i] = dgv.Rows[src].Cells[i].Value;
-				array2[i] = dgv.Rows[dst].Cells[i].Value;
-				dgv.Rows[dst].Cells[i].Value = array[i];
-				dgv.Rows[src].Cells[i].Value = array2[i];
+				srcValues[i] = dgv.Rows[src].Cells[i].Value;
+				dstValues[i] = dgv.Rows[dst].Cells[i].Value;
+				dgv.Rows[dst].Cells[i].Value = srcValues[i];
+				dgv.Rows[src].Cells[i].Value = dstValues[i];
 			}
 		}
 
@@ -706,14 +705,14 @@ namespace ADMS13
 		internal static int auto_Step(decimal frq)
 		{
 			int result = 0;
-			object[,] array = (object[,])tbl_AutoStep[Settings.Instance.Destination];
-			for (int i = 0; i < array.GetLength(0); i++)
+			object[,] steps = (object[,])tbl_AutoStep[Settings.Instance.Destination];
+			for (int i = 0; i < steps.GetLength(0); i++)
 			{
-				if (frq < (decimal)array[i, 0])
+				if (frq < (decimal)steps[i, 0])
 				{
-					if ((int)array[i, 1] >= 0)
+					if ((int)steps[i, 1] >= 0)
 					{
-						result = (int)array[i, 1];
+						result = (int)steps[i, 1];
 						break;
 					}
 					break;
