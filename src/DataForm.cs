@@ -1055,44 +1055,44 @@ namespace ADMS13
 
 		/// <summary>
 		/// Moves used program-management entries (status 0 or 1) toward the front of the 5 slots.
-		/// After each move, num points at the next slot, which is free. Example: statuses
+		/// After each move, freeSlot points at the next slot, which is free. Example: statuses
 		/// 255,255,0,1,255 become 0,1,255,255,255.
 		/// </summary>
 		private void Sort_PmgManagementInfo()
 		{
-			int num = -1;
-			bool flag = false;
-			int num2 = 0;
-			for (int i = 0; i < 5; i++)
+			int freeSlot = -1;
+			bool freeSeen = false;
+			int usedCount = 0;
+			for (int i = 0; i < db.PmgManageInfo.Length; i++)
 			{
-				// 255 marks a free entry. flag records that a free slot has been seen, and num is
-				// the slot that the next used entry moves into.
+				// 255 marks a free entry. freeSeen records that a free slot has been seen, and
+				// freeSlot is the slot that the next used entry moves into.
 				if (255 == db.PmgManageInfo[i].Status)
 				{
-					if (!flag)
+					if (!freeSeen)
 					{
-						flag = true;
-						num = i;
+						freeSeen = true;
+						freeSlot = i;
 					}
 				}
 				else
 				{
-					num2++;
+					usedCount++;
 				}
-				if ((db.PmgManageInfo[i].Status == 0 || 1 == db.PmgManageInfo[i].Status) && flag)
+				if ((db.PmgManageInfo[i].Status == 0 || 1 == db.PmgManageInfo[i].Status) && freeSeen)
 				{
-					db.PmgManageInfo[num].Status = db.PmgManageInfo[i].Status;
-					db.PmgManageInfo[num].PmgVfoCh = db.PmgManageInfo[i].PmgVfoCh;
-					db.PmgManageInfo[num].MemChNum = db.PmgManageInfo[i].MemChNum;
+					db.PmgManageInfo[freeSlot].Status = db.PmgManageInfo[i].Status;
+					db.PmgManageInfo[freeSlot].PmgVfoCh = db.PmgManageInfo[i].PmgVfoCh;
+					db.PmgManageInfo[freeSlot].MemChNum = db.PmgManageInfo[i].MemChNum;
 					db.PmgManageInfo[i].Status = byte.MaxValue;
 					db.PmgManageInfo[i].PmgVfoCh = byte.MaxValue;
 					db.PmgManageInfo[i].MemChNum = 0;
-					flag = true;
-					num++;
+					freeSeen = true;
+					freeSlot++;
 				}
 			}
 			// When all 5 entries are free, PMG is switched off.
-			if (num2 == 0)
+			if (usedCount == 0)
 			{
 				db.Pmg_PmgOn = 0;
 			}
