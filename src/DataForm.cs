@@ -135,7 +135,7 @@ namespace ADMS13
 			{
 				for (int j = i + 1; j <= rowMax; j++)
 				{
-					decimal val = default(decimal);
+					decimal val = 0;
 					// In both directions, null and then empty key cells always end up below rows
 					// that have a value.
 					if (dgv[colNum1, i].Value == null && dgv[colNum1, j].Value == null)
@@ -220,33 +220,32 @@ namespace ADMS13
 					// unchecked as 0.
 					default:
 					{
-						int num = 0;
-						int num2 = 0;
+						int checkI = 0;
+						int checkJ = 0;
 						if (dgv[colNum1, i].EditedFormattedValue.Equals(true))
 						{
-							num = 1;
+							checkI = 1;
 						}
 						if (dgv[colNum1, j].EditedFormattedValue.Equals(true))
 						{
-							num2 = 1;
+							checkJ = 1;
 						}
-						val = num - num2;
+						val = checkI - checkJ;
 						break;
 					}
 					}
 					if (updn == 0)
 					{
-						if (val > default(decimal))
+						if (val > 0)
 						{
 							changeRow(dgv, i, j);
 						}
 						else
 						{
-							if (!(val == default(decimal)))
+							if (val != 0)
 							{
 								continue;
 							}
-							val = default(decimal);
 							if (dgv[colNum2, i].Value == null && dgv[colNum2, j].Value == null)
 							{
 								continue;
@@ -298,37 +297,36 @@ namespace ADMS13
 								break;
 							default:
 							{
-								int num3 = 0;
-								int num4 = 0;
+								int checkI = 0;
+								int checkJ = 0;
 								if (dgv[colNum2, i].EditedFormattedValue.Equals(true))
 								{
-									num3 = 1;
+									checkI = 1;
 								}
 								if (dgv[colNum2, j].EditedFormattedValue.Equals(true))
 								{
-									num4 = 1;
+									checkJ = 1;
 								}
-								val = num3 - num4;
+								val = checkI - checkJ;
 								break;
 							}
 							}
-							if (val > default(decimal))
+							if (val > 0)
 							{
 								changeRow(dgv, i, j);
 							}
 						}
 					}
-					else if (val < default(decimal))
+					else if (val < 0)
 					{
 						changeRow(dgv, i, j);
 					}
 					else
 					{
-						if (!(val == default(decimal)))
+						if (val != 0)
 						{
 							continue;
 						}
-						val = default(decimal);
 						if (dgv[colNum2, i].Value == null && dgv[colNum2, j].Value == null)
 						{
 							continue;
@@ -380,21 +378,21 @@ namespace ADMS13
 							break;
 						default:
 						{
-							int num5 = 0;
-							int num6 = 0;
+							int checkI = 0;
+							int checkJ = 0;
 							if (dgv[colNum2, i].EditedFormattedValue.Equals(true))
 							{
-								num5 = 1;
+								checkI = 1;
 							}
 							if (dgv[colNum2, j].EditedFormattedValue.Equals(true))
 							{
-								num6 = 1;
+								checkJ = 1;
 							}
-							val = num5 - num6;
+							val = checkI - checkJ;
 							break;
 						}
 						}
-						if (val < default(decimal))
+						if (val < 0)
 						{
 							changeRow(dgv, i, j);
 						}
