@@ -641,8 +641,8 @@ namespace ADMS13
 		private static bool isRecvDisableAria(decimal rFreq)
 		{
 			bool result = false;
-			int num = bandIdx(rFreq);
-			if (tbl_ReadOnlyCell[num, Settings.Instance.Destination])
+			int band = bandIdx(rFreq);
+			if (tbl_ReadOnlyCell[band, Settings.Instance.Destination])
 			{
 				result = true;
 			}
@@ -1024,11 +1024,11 @@ namespace ADMS13
 					{
 						UpdateMode(0);
 					}
-					if ((string)dataGridView[4, dataGridView.CurrentCell.RowIndex].EditedFormattedValue == "FM")
+					if ((string)dataGridView[4, dataGridView.CurrentCell.RowIndex].EditedFormattedValue == MODEFM)
 					{
 						db.VfoMemory[dataGridView.CurrentCell.RowIndex].Mode = 0;
 					}
-					else if ((string)dataGridView[4, dataGridView.CurrentCell.RowIndex].EditedFormattedValue == "AM")
+					else if ((string)dataGridView[4, dataGridView.CurrentCell.RowIndex].EditedFormattedValue == MODEAM)
 					{
 						db.VfoMemory[dataGridView.CurrentCell.RowIndex].Mode = 1;
 					}
